@@ -229,6 +229,60 @@ namespace Dorlalix.P5.Interop.Map
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnEnterEventHandler OnEnter;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnExitEventHandler OnExit;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnKeyDownEventHandler OnKeyDown;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnKeyPressEventHandler OnKeyPress;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnKeyUpEventHandler OnKeyUp;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnClickEventHandler OnClick;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnDblClickEventHandler OnDblClick;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnMouseDownEventHandler OnMouseDown;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnMouseUpEventHandler OnMouseUp;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnDragDropEventHandler OnDragDrop;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnDragEnterEventHandler OnDragEnter;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnDragOverEventHandler OnDragOver;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IMapBoxEvents_OnTerritoryClickEventHandler OnTerritoryClick;
 	}
 
 	[ComImport]

@@ -97,7 +97,7 @@ namespace Dorlalix.P5.Interop.Map
             [In, MarshalAs(UnmanagedType.BStr)]
             string FormatTag);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(40)]
         void ExportToStream(
@@ -127,14 +127,14 @@ namespace Dorlalix.P5.Interop.Map
             [In, MarshalAs(UnmanagedType.BStr)]
             string AttributeName);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(120)]
         void LoadFromStream(
             [In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ForeIStreamMarshaler))]
             Stream Stream);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(130)]
         void SaveToStream(
@@ -246,14 +246,14 @@ namespace Dorlalix.P5.Interop.Map
             [In, MarshalAs(UnmanagedType.BStr)]
             string AttributeName);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(120)]
         void LoadFromStream(
             [In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ForeIStreamMarshaler))]
             Stream Stream);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(130)]
         void SaveToStream(

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Map
 {
 	[Guid("ACE45C15-23ED-4036-9FF0-064D455EFE48")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMapImageVisual : IMapVisual
 	{
 		[DispId(130)]

@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Map
 {
 	[Guid("ACE45C0E-23ED-4036-9FF0-064D455EFE48")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMapLayer
 	{
 		[DispId(100)]
@@ -137,11 +137,11 @@ namespace Dorlalix.P5.Interop.Map
 		IntPtr InternalObject
 		{
 			[DispId(180)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			get;
 			[DispId(180)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[param: In]
 			set;

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Map
 {
 	[Guid("ACE45C3F-23ED-4036-9FF0-064D455EFE48")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMapLayerArrows
 	{
 		[DispId(100)]
@@ -58,7 +58,7 @@ namespace Dorlalix.P5.Interop.Map
 		IntPtr InternalObject
 		{
 			[DispId(190)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			get;
 		}

@@ -5,7 +5,7 @@ namespace Dorlalix.P5.Interop.Map
 {
 	[Guid("ACE45C0F-23ED-4036-9FF0-064D455EFE48")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMapLayerVisuals
 	{
 		[DispId(100)]

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Map {
     
     [Guid("ACE45C31-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMapLegendHeader {
         [DispId(100)]
         Dorlalix.P5.Interop.Drawing.GxFont Font {
@@ -49,7 +49,7 @@ namespace Dorlalix.P5.Interop.Map {
         
         [DispId(130)]
         IMapAggregator Aggregator {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(130)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]

@@ -5,7 +5,7 @@ namespace Dorlalix.P5.Interop.Map {
     
     [Guid("ACE45C32-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMapLegendLabelFormat {
         [DispId(100)]
         string Less {
@@ -74,7 +74,7 @@ namespace Dorlalix.P5.Interop.Map {
         
         [DispId(150)]
         IMapAggregator Aggregator {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(150)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]

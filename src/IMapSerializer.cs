@@ -3,7 +3,7 @@ namespace Dorlalix.P5.Interop.Map {
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ACE45C39-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IMapSerializer {

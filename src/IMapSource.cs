@@ -5,11 +5,11 @@ namespace Dorlalix.P5.Interop.Map {
     
     [Guid("ACE4503C-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
-    [InterfaceType(((short)(1)))]
-    [TypeLibType(((short)(256)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IMapSource {
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         DxMap GetMap();
     }

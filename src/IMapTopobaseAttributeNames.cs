@@ -4,7 +4,7 @@ namespace Dorlalix.P5.Interop.Map {
     
     
     [Guid("ACE45C3C-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IMapTopobaseAttributeNames {
         [DispId(100)]

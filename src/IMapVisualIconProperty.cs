@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Dorlalix.P5.Interop.Map
 {
-	[Guid("ACE45C36-23ED-4036-9FF0-064D455EFE48"), TypeLibType(4160)]
+	[Guid("ACE45C36-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMapVisualIconProperty
 	{
@@ -56,7 +56,7 @@ namespace Dorlalix.P5.Interop.Map
 		}
 	}
 
-	[Guid("ACE45C30-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(4160)]
+	[Guid("ACE45C30-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMapVisualNumericProperty
 	{
 		[DispId(100)]
@@ -104,69 +104,69 @@ namespace Dorlalix.P5.Interop.Map
 		}
 	}
 
-	[Guid("ACE4503F-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(4160)]
+	[Guid("ACE4503F-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IUiMap : IComponent
 	{
-		[DispId(105), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(105), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
 		void Save([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
 
-		[DispId(106), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(106), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
 		void Load([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
 
-		[DispId(107), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+		[DispId(107), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void AddChild([In, MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(108)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(108)]
 		void RemoveChild([In, MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
-		[TypeLibFunc(1), DispId(110), MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(110), MethodImpl(MethodImplOptions.InternalCall)]
 		void BindComponents([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Fore.IForeObject ForeObject);
 
-		[DispId(111), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(111), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetEvent([In] int EventDispId);
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(152)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(152)]
 		void SetEvent([In] int EventDispId, [MarshalAs(UnmanagedType.BStr), In] string EventName, [In, MarshalAs(UnmanagedType.BStr)] string EventValue);
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(113)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(113)]
 		void ResolveNames([In, MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
 
-		[TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall), DispId(114)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(114)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		IComponent ResolveName([In, MarshalAs(UnmanagedType.BStr)] string Name);
 
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(116), TypeLibFunc(1)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(116), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void AfterLoad();
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(118)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(118)]
 		void FreeConnectionPoint([In] bool DoFreeComponent);
 
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(151), TypeLibFunc(1)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(151), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void BeforeLoad();
 
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(153), TypeLibFunc(1)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(153), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void SetParent([In, MarshalAs(UnmanagedType.Interface)] IControl Parent);
 
-		[DispId(154), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(154), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveChildList();
 
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(155), TypeLibFunc(1)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(155), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void AfterCreateForm();
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(156)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(156)]
 		bool CheckEventAvailable([In] int EventDispId);
 
-		[TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall), DispId(158)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(158)]
 		void TestDefault([In, Out] ref bool Default, [Out, In] ref bool Cancel);
 
-		[TypeLibFunc(1), DispId(159), MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(159), MethodImpl(MethodImplOptions.InternalCall)]
 		void LockChildsUpdate();
 
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(160), TypeLibFunc(1)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(160), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void UnlockChildsUpdate();
 
-		[DispId(161), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(161), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
 		void OnBeforeFree();
 
 	}

@@ -22,104 +22,104 @@ namespace Dorlalix.P5.Interop.Map
 	{
 		[DispId(105)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void Save([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
 		[DispId(106)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void Load([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
 		[DispId(107)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void AddChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
 		[DispId(108)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void RemoveChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
 		[DispId(110)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void BindComponents([In][MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
 
 		[DispId(111)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern string GetEvent([In] int EventDispId);
 
 		[DispId(152)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void SetEvent([In] int EventDispId, [In][MarshalAs(UnmanagedType.BStr)] string EventName, [In][MarshalAs(UnmanagedType.BStr)] string EventValue);
 
 		[DispId(113)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void ResolveNames([In][MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
 
 		[DispId(114)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern IComponent ResolveName([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
 		[DispId(116)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void AfterLoad();
 
 		[DispId(118)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void FreeConnectionPoint([In] bool DoFreeComponent);
 
 		[DispId(151)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void BeforeLoad();
 
 		[DispId(153)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void SetParent([In][MarshalAs(UnmanagedType.Interface)] IControl Parent);
 
 		[DispId(154)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void SaveChildList();
 
 		[DispId(155)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void AfterCreateForm();
 
 		[DispId(156)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern bool CheckEventAvailable([In] int EventDispId);
 
 		[DispId(158)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void TestDefault([In][Out] ref bool Default, [In][Out] ref bool Cancel);
 
 		[DispId(159)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void LockChildsUpdate();
 
 		[DispId(160)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void UnlockChildsUpdate();
 
 		[DispId(161)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void OnBeforeFree();
 
 		[DispId(222)]
@@ -142,27 +142,27 @@ namespace Dorlalix.P5.Interop.Map
 
 		[DispId(226)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
 		[DispId(227)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
 		[DispId(228)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void InternalPreRecreateWindow();
 
 		[DispId(229)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void InternalPostRecreateWindow();
 
 		[DispId(230)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern bool WantProcessMouseMessage([In] int X, [In] int Y);
 
 		[DispId(234)]
@@ -179,17 +179,17 @@ namespace Dorlalix.P5.Interop.Map
 
 		[DispId(251)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void LockAlign([In] bool Value);
 
 		[DispId(253)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern tagRECT GetRect();
 
 		[DispId(255)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern bool PreTranslateMessage([In] IntPtr pMsg);
 
 		[DispId(258)]
@@ -199,33 +199,33 @@ namespace Dorlalix.P5.Interop.Map
 
 		[DispId(259)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void PaintControl([In] IntPtr Handle, [In] IntPtr DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
 
 		[DispId(261)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern bool NetPreTranslateMessage([In] IntPtr pMsg);
 
 		[DispId(262)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void NetSubclassWindow([In] IntPtr hWnd);
 
 		[DispId(264)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern int OnWndMessage([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
 		[DispId(266)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IControl get_ControlByHandle([In] IntPtr Handle);
 
 		[DispId(268)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
@@ -297,7 +297,7 @@ namespace Dorlalix.P5.Interop.Map
 
 		[DispId(40)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void ExportToStream([In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In][MarshalAs(UnmanagedType.BStr)] string FormatTag);
 
 		[DispId(150)]
@@ -308,7 +308,7 @@ namespace Dorlalix.P5.Interop.Map
 		extern IExportFormatList IExporter.Formats
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
@@ -316,7 +316,7 @@ namespace Dorlalix.P5.Interop.Map
 		extern ExportFormat IExporter.DefaultFormat
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
@@ -325,7 +325,7 @@ namespace Dorlalix.P5.Interop.Map
 		extern void IExporter.ExportToFile([In][MarshalAs(UnmanagedType.BStr)] string FileName, [In][MarshalAs(UnmanagedType.BStr)] string FormatTag);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		extern void IExporter.ExportToStream([In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In][MarshalAs(UnmanagedType.BStr)] string FormatTag);
 
 		[ComAliasName("Dorlalix.P5.Interop.ForeSystem.CodePage")]
@@ -342,11 +342,11 @@ namespace Dorlalix.P5.Interop.Map
 
 		extern bool IExporter.ExportFromWeb
 		{
-			[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[param: In]
 			set;
 		}
@@ -364,11 +364,11 @@ namespace Dorlalix.P5.Interop.Map
 
 		extern IExporterWarningCallback IExporter.WarningCallback
 		{
-			[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
-			[TypeLibFunc((short)(TypeLibFuncFlags.FRestricted))]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.Interface)]

@@ -66,147 +66,147 @@ namespace Dorlalix.P5.Interop.Map
 			this.m_OnTerritoryClickDelegate = null;
 		}
 
-		public void OnEnter(object A_1, EventArgs A_2)
+		public void OnEnter(object Sender, EventArgs Args)
 		{
 			if (this.m_OnEnterDelegate != null)
 			{
-				this.m_OnEnterDelegate(A_1, A_2);
+				this.m_OnEnterDelegate(Sender, Args);
 			}
 		}
 
-		public void OnExit(object A_1, EventArgs A_2)
+		public void OnExit(object Sender, EventArgs Args)
 		{
 			if (this.m_OnExitDelegate != null)
 			{
-				this.m_OnExitDelegate(A_1, A_2);
+				this.m_OnExitDelegate(Sender, Args);
 			}
 		}
 
-		public void OnKeyDown(object A_1, KeyEventArgs A_2)
+		public void OnKeyDown(object Sender, KeyEventArgs Args)
 		{
 			if (this.m_OnKeyDownDelegate != null)
 			{
-				this.m_OnKeyDownDelegate(A_1, A_2);
+				this.m_OnKeyDownDelegate(Sender, Args);
 			}
 		}
 
-		public void OnKeyPress(object A_1, KeyPressEventArgs A_2)
+		public void OnKeyPress(object Sender, KeyPressEventArgs Args)
 		{
 			if (this.m_OnKeyPressDelegate != null)
 			{
-				this.m_OnKeyPressDelegate(A_1, A_2);
+				this.m_OnKeyPressDelegate(Sender, Args);
 			}
 		}
 
-		public void OnKeyUp(object A_1, KeyEventArgs A_2)
+		public void OnKeyUp(object Sender, KeyEventArgs Args)
 		{
 			if (this.m_OnKeyUpDelegate != null)
 			{
-				this.m_OnKeyUpDelegate(A_1, A_2);
+				this.m_OnKeyUpDelegate(Sender, Args);
 			}
 		}
 
-		public void OnMouseWheel(object A_1, MouseWheelEventArgs A_2)
+		public void OnMouseWheel(object Sender, MouseWheelEventArgs Args)
 		{
 			if (this.m_OnMouseWheelDelegate != null)
 			{
-				this.m_OnMouseWheelDelegate(A_1, A_2);
+				this.m_OnMouseWheelDelegate(Sender, Args);
 			}
 		}
 
-		public void OnClick(object A_1, MouseEventArgs A_2)
+		public void OnClick(object Sender, MouseEventArgs Args)
 		{
 			if (this.m_OnClickDelegate != null)
 			{
-				this.m_OnClickDelegate(A_1, A_2);
+				this.m_OnClickDelegate(Sender, Args);
 			}
 		}
 
-		public void OnDblClick(object A_1, MouseEventArgs A_2)
+		public void OnDblClick(object Sender, MouseEventArgs Args)
 		{
 			if (this.m_OnDblClickDelegate != null)
 			{
-				this.m_OnDblClickDelegate(A_1, A_2);
+				this.m_OnDblClickDelegate(Sender, Args);
 			}
 		}
 
-		public void OnMouseDown(object A_1, MouseClickEventArgs A_2)
+		public void OnMouseDown(object Sender, MouseClickEventArgs Args)
 		{
 			if (this.m_OnMouseDownDelegate != null)
 			{
-				this.m_OnMouseDownDelegate(A_1, A_2);
+				this.m_OnMouseDownDelegate(Sender, Args);
 			}
 		}
 
-		public void OnMouseUp(object A_1, MouseClickEventArgs A_2)
+		public void OnMouseUp(object Sender, MouseClickEventArgs Args)
 		{
 			if (this.m_OnMouseUpDelegate != null)
 			{
-				this.m_OnMouseUpDelegate(A_1, A_2);
+				this.m_OnMouseUpDelegate(Sender, Args);
 			}
 		}
 
-		public void OnMouseMove(object A_1, MouseEventArgs A_2)
+		public void OnMouseMove(object Sender, MouseEventArgs Args)
 		{
 			if (this.m_OnMouseMoveDelegate != null)
 			{
-				this.m_OnMouseMoveDelegate(A_1, A_2);
+				this.m_OnMouseMoveDelegate(Sender, Args);
 			}
 		}
 
-		public void OnDragDrop(object A_1, DragEventArgs A_2)
+		public void OnDragDrop(object Sender, DragEventArgs Args)
 		{
 			if (this.m_OnDragDropDelegate != null)
 			{
-				this.m_OnDragDropDelegate(A_1, A_2);
+				this.m_OnDragDropDelegate(Sender, Args);
 			}
 		}
 
-		public void OnDragEnter(object A_1, DragEventArgs A_2)
+		public void OnDragEnter(object Sender, DragEventArgs Args)
 		{
 			if (this.m_OnDragEnterDelegate != null)
 			{
-				this.m_OnDragEnterDelegate(A_1, A_2);
+				this.m_OnDragEnterDelegate(Sender, Args);
 			}
 		}
 
-		public void OnDragLeave(object A_1, EventArgs A_2)
+		public void OnDragLeave(object Sender, EventArgs Args)
 		{
 			if (this.m_OnDragLeaveDelegate != null)
 			{
-				this.m_OnDragLeaveDelegate(A_1, A_2);
+				this.m_OnDragLeaveDelegate(Sender, Args);
 			}
 		}
 
-		public void OnDragOver(object A_1, DragEventArgs A_2)
+		public void OnDragOver(object Sender, DragEventArgs Args)
 		{
 			if (this.m_OnDragOverDelegate != null)
 			{
-				this.m_OnDragOverDelegate(A_1, A_2);
+				this.m_OnDragOverDelegate(Sender, Args);
 			}
 		}
 
-		public void OnBeginDrag(object A_1, BeginDragEventArgs A_2)
+		public void OnBeginDrag(object Sender, BeginDragEventArgs Args)
 		{
 			if (this.m_OnBeginDragDelegate != null)
 			{
-				this.m_OnBeginDragDelegate(A_1, A_2);
+				this.m_OnBeginDragDelegate(Sender, Args);
 			}
 		}
 
-		public void OnKeyPreview(object A_1, KeyPreviewEventArgs A_2)
+		public void OnKeyPreview(object Sender, KeyPreviewEventArgs Args)
 		{
 			if (this.m_OnKeyPreviewDelegate != null)
 			{
-				this.m_OnKeyPreviewDelegate(A_1, A_2);
+				this.m_OnKeyPreviewDelegate(Sender, Args);
 			}
 		}
 
-		public void OnTerritoryClick(object A_1, MapBoxTerritoryEventArgs A_2)
+		public void OnTerritoryClick(object Sender, MapBoxTerritoryEventArgs Args)
 		{
 			if (this.m_OnTerritoryClickDelegate != null)
 			{
-				this.m_OnTerritoryClickDelegate(A_1, A_2);
+				this.m_OnTerritoryClickDelegate(Sender, Args);
 			}
 		}
 	}

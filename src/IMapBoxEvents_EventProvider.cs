@@ -21,14 +21,12 @@ namespace Dorlalix.P5.Interop.Map
 		
 		void Init()
 		{
-			IConnectionPoint pConnectionPoint = null;
 			// Type come from the type library. The type library
 			// imported by Type Library Importer (tlbimp) generates this Guid
 			// using GuidAttribute attached to that type. 
 			System.Guid TheGuid = new System.Guid(0xACE4503E, 0x23ED, 0x4036, 0x9F, 0xF0, 
 			                                      0x06, 0x4D, 0x45, 0x5E, 0xFE, 0x48);
-			m_ConnectionPointContainer.FindConnectionPoint(ref TheGuid, out pConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref TheGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -46,9 +44,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnEnterDelegate = pDelegate; //Save user's delegate
 
@@ -112,9 +108,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnExitDelegate = pDelegate; //Save user's delegate
 
@@ -178,9 +172,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnKeyDownDelegate = pDelegate; //Save user's delegate
 
@@ -244,9 +236,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnKeyPressDelegate = pDelegate; //Save user's delegate
 
@@ -310,9 +300,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnKeyUpDelegate = pDelegate; //Save user's delegate
 
@@ -376,9 +364,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnMouseWheelDelegate = pDelegate; //Save user's delegate
 
@@ -442,9 +428,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnClickDelegate = pDelegate; //Save user's delegate
 
@@ -508,9 +492,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnDblClickDelegate = pDelegate; //Save user's delegate
 
@@ -574,9 +556,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnMouseDownDelegate = pDelegate; //Save user's delegate
 
@@ -640,9 +620,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnMouseUpDelegate = pDelegate; //Save user's delegate
 
@@ -706,9 +684,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnMouseMoveDelegate = pDelegate; //Save user's delegate
 
@@ -772,9 +748,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnDragDropDelegate = pDelegate; //Save user's delegate
 
@@ -838,9 +812,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnDragEnterDelegate = pDelegate; //Save user's delegate
 
@@ -904,9 +876,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnDragLeaveDelegate = pDelegate; //Save user's delegate
 
@@ -970,9 +940,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnDragOverDelegate = pDelegate; //Save user's delegate
 
@@ -1036,9 +1004,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnBeginDragDelegate = pDelegate; //Save user's delegate
 
@@ -1102,9 +1068,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnKeyPreviewDelegate = pDelegate; //Save user's delegate
 
@@ -1168,9 +1132,7 @@ namespace Dorlalix.P5.Interop.Map
 				
 				IMapBoxEvents_SinkHelper pSink = new IMapBoxEvents_SinkHelper();
 				
-				int dwCookie = 0;
-				m_ConnectionPoint.Advise(pSink, out dwCookie);
-				pSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 				
 				pSink.m_OnTerritoryClickDelegate = pDelegate; //Save user's delegate
 

@@ -12,14 +12,13 @@ namespace Dorlalix.P5.Interop.Map
 
 		private IConnectionPoint m_ConnectionPoint;
 
-		public IUiMapEvents_EventProvider(object A_1)
+		public IUiMapEvents_EventProvider(object pPointContainerObj)
 		{
-			this.m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)pPointContainerObj;
 		}
 
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
 			Guid guid = new Guid(new byte[]
 			{
 				64,
@@ -39,8 +38,7 @@ namespace Dorlalix.P5.Interop.Map
 				254,
 				72
 			});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -8,7 +8,6 @@ using Dorlalix.P5.Interop.MsXml2;
 using Dorlalix.P5.Interop.Forms;
 using Dorlalix.P5.Interop.Fore;
 using Dorlalix.P5.Interop.Drawing;
-using Dorlalix.P5.Interop.Map;
 namespace Dorlalix.P5.Interop.Map
 {
     #region Callbacks

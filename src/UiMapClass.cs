@@ -14,7 +14,6 @@ namespace Dorlalix.P5.Interop.Map;
 public class UiMapClass : IUiMap,
     UiMap,
     IUiMapEvents_Event,
-
     IMapSource
 {
     [MethodImpl(MethodImplOptions.InternalCall)]
